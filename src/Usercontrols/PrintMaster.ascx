@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="Usercontrols_PrintMaster" ClassName="PrintMaster" %>
