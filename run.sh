@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 ROOT=$PWD
 RUN=$ROOT/.run
-PACKAGES="mono-runtime mono-mcs mono-fastcgi-server4 libmono-system-web4.0-cil libmono-system-web-extensions4.0-cil nginx-light mariadb-server"
+PACKAGES="curl mono-runtime mono-mcs mono-fastcgi-server4 libmono-system-web4.0-cil libmono-system-web-extensions4.0-cil nginx-light mariadb-server"
 
 install() {
     local missing=""
