@@ -129,6 +129,7 @@ public class CoeMod_GPA_CGPA_CalculationProcess : System.Web.UI.Page
         return list.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value).ToList();
     }
 
+    /// <summary>Values from the table's first column, texts from its last.</summary>
     private static void Fill(ListControl list, DataTable table, bool tickAll)
     {
         list.Items.Clear();

@@ -67,7 +67,7 @@ namespace FarPoint.Web.Spread
             SheetView sheet = ActiveSheetView;
             for (int row = 0; row < sheet.RowCount; row++)
                 for (int column = 0; column < sheet.ColumnCount; column++)
-                    if (sheet.Cells[row, column].CellType is CheckBoxCellType && !sheet.Cells[row, column].Locked)
+                    if (sheet.Cells[row, column].CellType is CheckBoxCellType)
                         sheet.Cells[row, column].Value = postedChecks.Contains(Key(row, column));
         }
 
@@ -174,8 +174,6 @@ namespace FarPoint.Web.Spread
                         writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$" + row + "$" + column);
                         if (Convert.ToBoolean(cell.Value ?? false))
                             writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
-                        if (cell.Locked)
-                            writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
                         writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "event.stopPropagation();" + Page.ClientScript.GetPostBackEventReference(this, "B:" + place));
                         writer.RenderBeginTag(HtmlTextWriterTag.Input);
                         writer.RenderEndTag();

@@ -15,16 +15,15 @@ namespace FarPoint.Web.Spread
         public string Text { get; set; }
         public object Value { get; set; }
         public object CellType { get; set; }
-        public bool Locked { get; set; }
 
         internal object[] Save()
         {
-            return new object[] { Text, Value, CellType is CheckBoxCellType, Locked };
+            return new object[] { Text, Value, CellType is CheckBoxCellType };
         }
 
         internal static Cell Load(object[] state)
         {
-            return new Cell { Text = (string)state[0], Value = state[1], CellType = (bool)state[2] ? new CheckBoxCellType() : null, Locked = (bool)state[3] };
+            return new Cell { Text = (string)state[0], Value = state[1], CellType = (bool)state[2] ? new CheckBoxCellType() : null };
         }
     }
 
