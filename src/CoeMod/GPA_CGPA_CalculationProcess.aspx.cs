@@ -154,6 +154,12 @@ public class CoeMod_GPA_CGPA_CalculationProcess : System.Web.UI.Page
         return where;
     }
 
+    /// <summary>Where the students (alias s) of the ticked branches and batches are.</summary>
+    private string StudentFilter(List<object> values)
+    {
+        return " s.branch_code IN (" + DataAccess.In(values, Ticked(cblBranch)) + ") AND s.batch_year IN (" + DataAccess.In(values, Ticked(cblBatch)) + ")";
+    }
+
     /// <summary>Refills every list from the given step on: 1 stream, 2 edu level, 3 batch, 4 degree, 5 branch, 6 sem, 7 exam year, 8 exam month.</summary>
     private void Refill(int from)
     {
@@ -197,14 +203,14 @@ public class CoeMod_GPA_CGPA_CalculationProcess : System.Web.UI.Page
         if (from <= 7)
         {
             values.Clear();
-            Fill(ddlExamYear, DataAccess.Select("SELECT DISTINCT m.exam_year FROM mark m JOIN student s ON s.roll_no = m.roll_no WHERE s.branch_code IN ("
-                + DataAccess.In(values, Ticked(cblBranch)) + ") AND s.batch_year IN (" + DataAccess.In(values, Ticked(cblBatch)) + ") ORDER BY m.exam_year DESC", values.ToArray()), false);
+            Fill(ddlExamYear, DataAccess.Select("SELECT DISTINCT m.exam_year FROM mark m JOIN student s ON s.roll_no = m.roll_no WHERE"
+                + StudentFilter(values) + " ORDER BY m.exam_year DESC", values.ToArray()), false);
         }
         values.Clear();
         values.Add(ddlExamYear.SelectedValue);
         ddlExamMonth.Items.Clear();
-        foreach (DataRow row in DataAccess.Select("SELECT DISTINCT m.exam_month FROM mark m JOIN student s ON s.roll_no = m.roll_no WHERE m.exam_year = @p0 AND s.branch_code IN ("
-            + DataAccess.In(values, Ticked(cblBranch)) + ") AND s.batch_year IN (" + DataAccess.In(values, Ticked(cblBatch)) + ") ORDER BY m.exam_month", values.ToArray()).Rows)
+        foreach (DataRow row in DataAccess.Select("SELECT DISTINCT m.exam_month FROM mark m JOIN student s ON s.roll_no = m.roll_no WHERE m.exam_year = @p0 AND"
+            + StudentFilter(values) + " ORDER BY m.exam_month", values.ToArray()).Rows)
             ddlExamMonth.Items.Add(new ListItem(CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(Convert.ToInt32(row[0])), Convert.ToString(row[0])));
         UpdateBoxes();
     }
@@ -298,8 +304,7 @@ public class CoeMod_GPA_CGPA_CalculationProcess : System.Web.UI.Page
                 return;
             }
             List<object> values = new List<object>();
-            students = DataAccess.Select("SELECT roll_no, reg_no, student_name FROM student WHERE branch_code IN (" + DataAccess.In(values, Ticked(cblBranch))
-                + ") AND batch_year IN (" + DataAccess.In(values, Ticked(cblBatch)) + ") ORDER BY reg_no", values.ToArray());
+            students = DataAccess.Select("SELECT s.roll_no, s.reg_no, s.student_name FROM student s WHERE" + StudentFilter(values) + " ORDER BY s.reg_no", values.ToArray());
             if (students.Rows.Count == 0)
             {
                 Alert("No students found");

@@ -11,6 +11,7 @@ namespace AjaxControlToolkit
 {
     public abstract class ExtenderControlBase : ExtenderControl
     {
+        private static readonly string Script = ReadScript();
         private bool enabled = true;
 
         public bool Enabled
@@ -41,12 +42,14 @@ namespace AjaxControlToolkit
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (!Page.ClientScript.IsClientScriptBlockRegistered(typeof(ExtenderControlBase), "acts"))
-            {
-                using (Stream stream = typeof(ExtenderControlBase).Assembly.GetManifestResourceStream("acts.js"))
-                using (StreamReader reader = new StreamReader(stream))
-                    Page.ClientScript.RegisterClientScriptBlock(typeof(ExtenderControlBase), "acts", reader.ReadToEnd(), true);
-            }
+            Page.ClientScript.RegisterClientScriptBlock(typeof(ExtenderControlBase), "acts", Script, true);
+        }
+
+        private static string ReadScript()
+        {
+            using (Stream stream = typeof(ExtenderControlBase).Assembly.GetManifestResourceStream("acts.js"))
+            using (StreamReader reader = new StreamReader(stream))
+                return reader.ReadToEnd();
         }
 
         protected override void Render(HtmlTextWriter writer)
