@@ -396,6 +396,9 @@ public class CoeMod_GPA_CGPA_CalculationProcess : System.Web.UI.Page
             sheet.ColumnHeader.Cells[0, 4 + 2 * i].Text = "Sem " + sems[i] + " GPA";
             sheet.ColumnHeader.Cells[0, 5 + 2 * i].Text = "Sem " + sems[i] + " CGPA";
         }
+        for (int row = 1; row < sheet.RowCount; row++)
+            for (int column = 4; column < sheet.ColumnCount; column++)
+                sheet.Cells[row, column].Text = "";
         foreach (int row in rows)
         {
             string rollNo = Convert.ToString(sheet.Cells[row, 2].Value);

@@ -146,8 +146,10 @@ public class GpaTests
         Assert.Equal(new List<string> { "R1|1|2024|4|7.14|7.14", "R1|2|2024|4|9.00|7.82", "R2|1|2024|4|7.57|7.57" },
             Db.Rows("SELECT * FROM gpa_result ORDER BY roll_no, semester"));
 
-        page.Change("ddlExamYear", "2023").Post(new() { [M + "FpCalculateCGPA$3$1"] = "on", [M + "btnCalculate"] = "x" });
+        // an unticked row keeps no result of the earlier exam
+        page.Change("ddlExamYear", "2023").Post(new() { [M + "FpCalculateCGPA$2$1"] = null, [M + "FpCalculateCGPA$3$1"] = "on", [M + "btnCalculate"] = "x" });
         Assert.Equal("3|[x]|21PH002|Babu|4.57|4.57|-|-", page.Grid("FpCalculateCGPA")[4]);
+        Assert.Equal("2|[ ]|21PH001|Anu||||", page.Grid("FpCalculateCGPA")[3]);
         Assert.Contains("R2|1|2023|11|4.57|4.57", Db.Rows("SELECT * FROM gpa_result WHERE roll_no = 'R2'"));
     }
 
