@@ -68,7 +68,7 @@ namespace FarPoint.Web.Spread
             for (int row = 0; row < sheet.RowCount; row++)
                 for (int column = 0; column < sheet.ColumnCount; column++)
                     if (sheet.Cells[row, column].CellType is CheckBoxCellType)
-                        sheet.Cells[row, column].Value = postedChecks.Contains(Key(row, column));
+                        sheet.Cells[row, column].Value = postedChecks.Contains(CellGrid.Key(row, column));
         }
 
         /// <summary>Writes the column headers and the cells' text as an .xlsx workbook.</summary>
@@ -84,11 +84,6 @@ namespace FarPoint.Web.Spread
                 rows.Add(values);
             }
             stream.SaveAs(rows, printHeader: false, sheetName: sheet.SheetName ?? "Sheet1");
-        }
-
-        private static long Key(int row, int column)
-        {
-            return ((long)row << 32) | (uint)column;
         }
 
         protected override object SaveViewState()
@@ -112,7 +107,7 @@ namespace FarPoint.Web.Spread
                 if (key != null && key.StartsWith(UniqueID + "$"))
                 {
                     string[] place = key.Substring(UniqueID.Length + 1).Split('$');
-                    postedChecks.Add(Key(int.Parse(place[0]), int.Parse(place[1])));
+                    postedChecks.Add(CellGrid.Key(int.Parse(place[0]), int.Parse(place[1])));
                 }
             return false;
         }

@@ -32,11 +32,16 @@ namespace FarPoint.Web.Spread
     {
         internal readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
 
+        internal static long Key(int row, int column)
+        {
+            return ((long)row << 32) | (uint)column;
+        }
+
         public Cell this[int row, int column]
         {
             get
             {
-                long key = ((long)row << 32) | (uint)column;
+                long key = Key(row, column);
                 Cell cell;
                 if (!cells.TryGetValue(key, out cell))
                     cells[key] = cell = new Cell();
